@@ -47,6 +47,12 @@ namespace JalmeVio {
     [System.Runtime.InteropServices.DispId(1610809409)]
     public virtual extern void Clear();
 
+    public virtual extern event __Calendar_DayMouseDownEventHandler DayMouseDown;
+
+    public virtual extern event __Calendar_DayMouseUpEventHandler DayMouseUp;
+
+    public virtual extern event __Calendar_DayDblClickEventHandler DayDblClick;
+
   }
 
 }

@@ -57,6 +57,29 @@ namespace JalmeVio
         public extern virtual void Remove([In, Out, MarshalAs(UnmanagedType.Struct)] ref object vIndexKey);
     }
 
+    [ComImport, Guid("EDECA78A-9F63-4C22-B5E4-99F01A1DA262")]
+    public interface cDay
+    {
+    }
+
+    [ComImport, Guid("AA4F9DC4-B734-415D-B20C-C17259CF5E72"), CoClass(typeof(cDaysClass))]
+    public interface cDays : _cDays
+    {
+    }
+
+    [ComImport, Guid("075771A5-9B02-4A0E-A0C0-3B1666C11F98"), CoClass(typeof(CalendarClass))]
+    public interface Calendar : _Calendar, __Calendar_Event
+    {
+    }
+
+    [ComEventInterface(typeof(__Calendar), typeof(__Calendar_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    public interface __Calendar_Event
+    {
+        event __Calendar_DayMouseDownEventHandler DayMouseDown;
+        event __Calendar_DayMouseUpEventHandler DayMouseUp;
+        event __Calendar_DayDblClickEventHandler DayDblClick;
+    }
+
     /// <summary>
     /// Values are written explicitly because the COM side compares raw integers; renumbering breaks
     /// stored settings and calls.
