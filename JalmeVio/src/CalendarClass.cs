@@ -6,7 +6,7 @@ namespace JalmeVio {
   /// Coclass of the calendar control; its methods are dispatched through the COM interface.
   /// </summary>
   [System.Runtime.InteropServices.Guid("9A6A6144-9BE0-4E77-94CE-A3B6BA67BD6F")]
-  [System.Runtime.InteropServices.TypeLibType((short)0x20)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
   [System.Reflection.DefaultMember("CurPeriod")]
   [System.Runtime.InteropServices.ComImport]
   [System.Runtime.InteropServices.ComSourceInterfaces(typeof(__Calendar))]
