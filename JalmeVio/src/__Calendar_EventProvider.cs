@@ -14,11 +14,9 @@ namespace JalmeVio {
     /// Runs lazily on the first handler added, so nothing is looked up until something subscribes.
     /// </summary>
     private void Init() {
-      IConnectionPoint tmpConnectionPoint = null;
-      Guid guid = new Guid(new byte[] { 0x66, 0xA1, 0x5C, 0xFC, 0x0F, 0x43, 0x52, 0x44, 0x84, 0xFB, 0xCA, 0xA7, 0x53, 0x6E, 0xE3, 0xBB }); 
+      Guid guid = typeof(__Calendar).GUID;
       // Finds the source interface's connection point by its interface id.
-      m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmpConnectionPoint);
-      m_ConnectionPoint = tmpConnectionPoint;
+      m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
       // Every add call creates a new sink and advises it separately, so one handler added twice
       // gets two sinks and two cookies.
       m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -43,11 +41,9 @@ namespace JalmeVio {
         if (m_ConnectionPoint == null)
           Init();
         __Calendar_SinkHelper sinkHelper = new __Calendar_SinkHelper();
-        int cookie = 0;
         // Advise comes before the handler is stored; the sink ignores any event that arrives in
         // between.
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
+        m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
         sinkHelper.m_DayMouseDownDelegate = Handler;
         m_aEventSinkHelpers.Add(sinkHelper);
       }
@@ -92,9 +88,7 @@ namespace JalmeVio {
         if (m_ConnectionPoint == null)
           Init();
         __Calendar_SinkHelper sinkHelper = new __Calendar_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
+        m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
         sinkHelper.m_DayMouseUpDelegate = Handler;
         m_aEventSinkHelpers.Add(sinkHelper);
       }
@@ -134,9 +128,7 @@ namespace JalmeVio {
         if (m_ConnectionPoint == null)
           Init();
         __Calendar_SinkHelper sinkHelper = new __Calendar_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(sinkHelper, out cookie);
-        sinkHelper.m_dwCookie = cookie;
+        m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
         sinkHelper.m_DayDblClickDelegate = Handler;
         m_aEventSinkHelpers.Add(sinkHelper);
       }
